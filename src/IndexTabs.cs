@@ -218,7 +218,7 @@ namespace Translation_Tools
             }
 
             // Sentence count in the target document, to show progress.
-            sentenceCount = (float)target.Sentences.Count;
+            sentenceCount = target.Sentences.Count;
             progress = 0.0f;
 
             // Now replace all sentences consisting of page numbers.
